@@ -1,0 +1,31 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace EngageImporter.BrinkSales
+{
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [Serializable()]
+    [DebuggerStepThrough()]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://www.brinksoftware.com/webservices/sales/v2")]
+    public class OrderItemDiscount
+    {
+        public decimal Amount { get; set; }
+
+        [XmlIgnore()]
+        public bool AmountSpecified { get; set; }
+
+        public int Id { get; set; }
+
+        [XmlIgnore()]
+        public bool IdSpecified { get; set; }
+
+        public int OrderDiscountId { get; set; }
+
+        [XmlIgnore()]
+        public bool OrderDiscountIdSpecified { get; set; }
+    }
+}

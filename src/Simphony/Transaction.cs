@@ -1,0 +1,34 @@
+using System.Xml.Serialization;
+
+namespace EngageImporter.Simphony {
+    [System.Serializable()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://htng.org/PWS/2008B/FoodBevOrdering")]
+    public class Transaction {
+        
+        private TransactionHeader headerField;
+        
+        private ArrayOfTransactionDetailLineDetailLine[] detailLinesField;
+
+        public TransactionHeader Header {
+            get {
+                return this.headerField;
+            }
+            set {
+                this.headerField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("DetailLine", IsNullable=false)]
+        public ArrayOfTransactionDetailLineDetailLine[] DetailLines {
+            get {
+                return this.detailLinesField;
+            }
+            set {
+                this.detailLinesField = value;
+            }
+        }
+    }
+}

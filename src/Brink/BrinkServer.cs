@@ -1545,4 +1545,44 @@ namespace EngageImporter.Brink {
             }
         }
     }
+
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [Serializable()]
+    [XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Pos.Web.Service.Data")]
+    public enum CardType {
+        
+        None,
+    }
+
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [Serializable()]
+    [XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Pos.Web.Service.Data")]
+    public enum ReconciliationMethod {
+        
+        None,
+    }
+
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [Serializable()]
+    [XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Pos.Web.Service.Data")]
+    public enum TenderType {
+        
+        None,
+    }
+
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [Serializable()]
+    [XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Pos.Web.Service.Data")]
+    public enum PromotionType {
+        
+        None,
+    }
+
+    [GeneratedCode("System.Xml", "4.8.3752.0")]
+    [Serializable()]
+    [XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/Pos.Web.Service.Data")]
+    public enum PettyAccountType {
+        
+        None,
+    }
 }

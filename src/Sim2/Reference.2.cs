@@ -2,6 +2,9 @@ namespace EngageImporter.Sim2 {
     using System;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    public delegate void CalculateTransactionTotalsCompletedEventHandler(object sender, CalculateTransactionTotalsCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class CalculateTransactionTotalsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -49,6 +52,9 @@ namespace EngageImporter.Sim2 {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    public delegate void GetConfigurationInfoCompletedEventHandler(object sender, GetConfigurationInfoCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class GetConfigurationInfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -68,6 +74,9 @@ namespace EngageImporter.Sim2 {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    public delegate void GetConfigurationInfoExCompletedEventHandler(object sender, GetConfigurationInfoExCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class GetConfigurationInfoExCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -85,6 +94,9 @@ namespace EngageImporter.Sim2 {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    public delegate void PostTransactionExCompletedEventHandler(object sender, PostTransactionExCompletedEventArgs e);
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -162,6 +174,9 @@ namespace EngageImporter.Sim2 {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    public delegate void AddToExistingCheckExCompletedEventHandler(object sender, AddToExistingCheckExCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class AddToExistingCheckExCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -237,6 +252,9 @@ namespace EngageImporter.Sim2 {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    public delegate void VoidTransactionCompletedEventHandler(object sender, VoidTransactionCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class VoidTransactionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -254,6 +272,9 @@ namespace EngageImporter.Sim2 {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    public delegate void CheckPrintJobStatusCompletedEventHandler(object sender, CheckPrintJobStatusCompletedEventArgs e);
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -275,6 +296,9 @@ namespace EngageImporter.Sim2 {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    public delegate void GetPrintedCheckCompletedEventHandler(object sender, GetPrintedCheckCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class GetPrintedCheckCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -289,6 +313,322 @@ namespace EngageImporter.Sim2 {
             get {
                 this.RaiseExceptionIfNecessary();
                 return ((EngageImporter.Sim2.SimphonyPosApi_CheckPrintResponse)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    public delegate void GetOpenChecksCompletedEventHandler(object sender, GetOpenChecksCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class GetOpenChecksCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        
+        internal GetOpenChecksCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public EngageImporter.Sim2.SimphonyPosApi_OpenChecks openChecks {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EngageImporter.Sim2.SimphonyPosApi_OpenChecks)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    public delegate void GetOpenChecksExCompletedEventHandler(object sender, GetOpenChecksExCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class GetOpenChecksExCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        
+        internal GetOpenChecksExCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public EngageImporter.Sim2.SimphonyPosApi_OpenChecks openChecks {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EngageImporter.Sim2.SimphonyPosApi_OpenChecks)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    public delegate void GetOpenChecksByRVCCompletedEventHandler(object sender, GetOpenChecksByRVCCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class GetOpenChecksByRVCCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        
+        internal GetOpenChecksByRVCCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public EngageImporter.Sim2.SimphonyPosApi_OpenChecks openChecks {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EngageImporter.Sim2.SimphonyPosApi_OpenChecks)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    public delegate void GetChecksCompletedEventHandler(object sender, GetChecksCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class GetChecksCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        
+        internal GetChecksCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public EngageImporter.Sim2.SimphonyPosApi_CheckResponse ppChecksResponse {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EngageImporter.Sim2.SimphonyPosApi_CheckResponse)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    public delegate void GetCheckDetailCompletedEventHandler(object sender, GetCheckDetailCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class GetCheckDetailCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        
+        internal GetCheckDetailCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public EngageImporter.Sim2.SimphonyPosApi_CheckDetailResponse ppCheckDetailResponse {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EngageImporter.Sim2.SimphonyPosApi_CheckDetailResponse)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    public delegate void CalculateTransactionTotalsExCompletedEventHandler(object sender, CalculateTransactionTotalsExCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CalculateTransactionTotalsExCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        
+        internal CalculateTransactionTotalsExCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public EngageImporter.Sim2.SimphonyPosApi_MenuItemEx[] ppMenuItemsEx {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EngageImporter.Sim2.SimphonyPosApi_MenuItemEx[])(this.results[0]));
+            }
+        }
+        
+        public EngageImporter.Sim2.SimphonyPosApi_ComboMealEx[] ppComboMealsEx {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EngageImporter.Sim2.SimphonyPosApi_ComboMealEx[])(this.results[1]));
+            }
+        }
+        
+        public EngageImporter.Sim2.SimphonyPosApi_SvcChargeEx pSvcChargeEx {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EngageImporter.Sim2.SimphonyPosApi_SvcChargeEx)(this.results[2]));
+            }
+        }
+        
+        public EngageImporter.Sim2.SimphonyPosApi_DiscountEx[] pSubTotalDiscountEx {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EngageImporter.Sim2.SimphonyPosApi_DiscountEx[])(this.results[3]));
+            }
+        }
+        
+        public EngageImporter.Sim2.SimphonyPosApi_TotalsResponseEx pTotalsResponseEx {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EngageImporter.Sim2.SimphonyPosApi_TotalsResponseEx)(this.results[4]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    public delegate void PostTransactionEx2CompletedEventHandler(object sender, PostTransactionEx2CompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class PostTransactionEx2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        
+        internal PostTransactionEx2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public EngageImporter.Sim2.SimphonyPosApi_GuestCheck pGuestCheck {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EngageImporter.Sim2.SimphonyPosApi_GuestCheck)(this.results[0]));
+            }
+        }
+        
+        public EngageImporter.Sim2.SimphonyPosApi_MenuItemEx[] ppMenuItemsEx {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EngageImporter.Sim2.SimphonyPosApi_MenuItemEx[])(this.results[1]));
+            }
+        }
+        
+        public EngageImporter.Sim2.SimphonyPosApi_ComboMealEx[] ppComboMealsEx {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EngageImporter.Sim2.SimphonyPosApi_ComboMealEx[])(this.results[2]));
+            }
+        }
+        
+        public EngageImporter.Sim2.SimphonyPosApi_SvcChargeEx pSvcChargeEx {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EngageImporter.Sim2.SimphonyPosApi_SvcChargeEx)(this.results[3]));
+            }
+        }
+        
+        public EngageImporter.Sim2.SimphonyPosApi_DiscountEx[] pSubTotalDiscountEx {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EngageImporter.Sim2.SimphonyPosApi_DiscountEx[])(this.results[4]));
+            }
+        }
+        
+        public EngageImporter.Sim2.SimphonyPosApi_TmedDetailItemEx2[] pTmedDetailEx2 {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EngageImporter.Sim2.SimphonyPosApi_TmedDetailItemEx2[])(this.results[5]));
+            }
+        }
+        
+        public EngageImporter.Sim2.SimphonyPosApi_TotalsResponseEx pTotalsResponseEx {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EngageImporter.Sim2.SimphonyPosApi_TotalsResponseEx)(this.results[6]));
+            }
+        }
+        
+        public string[] ppCheckPrintLines {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string[])(this.results[7]));
+            }
+        }
+        
+        public string[] ppVoucherOutput {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string[])(this.results[8]));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    public delegate void AddToExistingCheckEx2CompletedEventHandler(object sender, AddToExistingCheckEx2CompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class AddToExistingCheckEx2CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        
+        internal AddToExistingCheckEx2CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public EngageImporter.Sim2.SimphonyPosApi_GuestCheck pGuestCheck {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EngageImporter.Sim2.SimphonyPosApi_GuestCheck)(this.results[0]));
+            }
+        }
+        
+        public EngageImporter.Sim2.SimphonyPosApi_MenuItemEx[] ppMenuItemsEx {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EngageImporter.Sim2.SimphonyPosApi_MenuItemEx[])(this.results[1]));
+            }
+        }
+        
+        public EngageImporter.Sim2.SimphonyPosApi_ComboMealEx[] ppComboMealsEx {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EngageImporter.Sim2.SimphonyPosApi_ComboMealEx[])(this.results[2]));
+            }
+        }
+        
+        public EngageImporter.Sim2.SimphonyPosApi_SvcChargeEx pSvcChargeEx {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EngageImporter.Sim2.SimphonyPosApi_SvcChargeEx)(this.results[3]));
+            }
+        }
+        
+        public EngageImporter.Sim2.SimphonyPosApi_DiscountEx[] pSubTotalDiscountEx {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EngageImporter.Sim2.SimphonyPosApi_DiscountEx[])(this.results[4]));
+            }
+        }
+        
+        public EngageImporter.Sim2.SimphonyPosApi_TmedDetailItemEx2 pTmedDetailEx3 {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EngageImporter.Sim2.SimphonyPosApi_TmedDetailItemEx2)(this.results[5]));
+            }
+        }
+        
+        public EngageImporter.Sim2.SimphonyPosApi_TotalsResponseEx pTotalsResponseEx {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((EngageImporter.Sim2.SimphonyPosApi_TotalsResponseEx)(this.results[6]));
+            }
+        }
+        
+        public string[] ppCheckPrintLines {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string[])(this.results[7]));
+            }
+        }
+        
+        public string[] ppVoucherOutput {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string[])(this.results[8]));
             }
         }
     }

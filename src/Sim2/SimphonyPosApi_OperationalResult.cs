@@ -45,4 +45,13 @@ namespace EngageImporter.Sim2
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://micros-hosting.com/EGateway/")]
+    public enum TransactionServices_ErrorCode {
+        
+        /// <remarks/>
+        None,
+    }
 }

@@ -555,6 +555,9 @@ namespace EngageImporter.micros {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute("Amount", typeof(decimal))]
+        [System.Xml.Serialization.XmlElementAttribute("Percent", typeof(decimal))]
+        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemChoiceType")]
         public decimal Item {
             get {
                 return this.itemField;
@@ -564,6 +567,7 @@ namespace EngageImporter.micros {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public ItemChoiceType ItemChoiceType {
             get {
                 return this.itemChoiceTypeField;
@@ -1317,10 +1321,12 @@ namespace EngageImporter.micros {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
     [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.micros.com/pos/les/TransactionServices")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.micros.com/pos/les/TransactionServices", IncludeInSchema=false)]
     public enum ItemChoiceType {
         
-        None,
+        Amount,
+        
+        Percent,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3752.0")]

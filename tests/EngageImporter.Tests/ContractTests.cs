@@ -137,7 +137,7 @@ namespace EngageImporter.Tests
                     new micros.Condiment { ItemNumber = 2002, Level = 1 },
                     new micros.CashTender { TenderMediaNumber = 11, Amount = 5m },
                     new micros.CreditCardTender { TenderMediaNumber = 12, Amount = 4m, AccountInfo = "4111", Track2Data = new byte[] { 1, 2 } },
-                    new micros.ServiceCharge { ItemNumber = 3003, Item = 1.5m },
+                    new micros.ServiceCharge { ItemNumber = 3003, Item = 1.5m, ItemChoiceType = micros.ItemChoiceType.Percent },
                 },
             };
 
@@ -152,7 +152,10 @@ namespace EngageImporter.Tests
             var card = Assert.IsType<micros.CreditCardTender>(back.CheckDetailEntries[3]);
             Assert.Equal("4111", card.AccountInfo);
             Assert.Equal(new byte[] { 1, 2 }, card.Track2Data);
-            Assert.Equal(1.5m, Assert.IsType<micros.ServiceCharge>(back.CheckDetailEntries[4]).Item);
+            Assert.Equal(new[] { "ReferenceEntry", "Count", "Price", "ItemNumber", "Percent" }, ElementNames(xml.Root.Element(ns + "CheckDetailEntries").Elements().Last()));
+            var charge = Assert.IsType<micros.ServiceCharge>(back.CheckDetailEntries[4]);
+            Assert.Equal(1.5m, charge.Item);
+            Assert.Equal(micros.ItemChoiceType.Percent, charge.ItemChoiceType);
             Assert.Equal(2, back.OrderTypeNumber);
         }
     }
